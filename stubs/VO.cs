@@ -78,15 +78,16 @@ namespace VO
             foreach (string name in oServer.FieldNames)
             {
                 Controls.Add(new Label { Text = name, Location = new Point(10, y + 3), AutoSize = true });
-                TextBox box = new TextBox { Name = name, Text = oServer.FIELDGET(new __Symbol(name)).ToString(), Location = new Point(180, y), Width = 250 };
-                box.Enter += (sender, e) => EditFocusChange(new __Usual(new EditFocusChangeEvent(box.Name, true)));
+                __Symbol field = new __Symbol(name);
+                TextBox box = new TextBox { Name = name, Text = FIELDGET(field).ToString(), Location = new Point(180, y), Width = 250 };
+                box.Enter += (sender, e) => EditFocusChange(new __Usual(new EditFocusChangeEvent(name, true)));
                 box.Leave += (sender, e) =>
                 {
-                    if (box.Text != FIELDGET(new __Symbol(box.Name)).ToString())
+                    if (box.Text != FIELDGET(field).ToString())
                     {
-                        FIELDPUT(new __Symbol(box.Name), new __Usual(box.Text));
+                        FIELDPUT(field, new __Usual(box.Text));
                     }
-                    EditFocusChange(new __Usual(new EditFocusChangeEvent(box.Name, false)));
+                    EditFocusChange(new __Usual(new EditFocusChangeEvent(name, false)));
                 };
                 Controls.Add(box);
                 y += 28;
